@@ -1,0 +1,28 @@
+using System.Collections;
+
+namespace BoggleClass
+{
+	public class Cube
+	{
+		//Keep the Count
+		static int n = 1;
+		
+		public System.Collections.ArrayList Letters = new System.Collections.ArrayList(6);
+		public string Name;
+
+		public Cube(params string[] Character)
+		{
+			//Set the Class Level Variable
+			if (n>16)
+				n=1;
+
+			this.Name = "Cube " + n.ToString();
+			n++;
+			
+			for (int i=0; i<6; i++)
+			{ 
+				Letters.Add(Character[i].ToString());
+			}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BoggleClass
+{
+	/// <summary>
+	/// Summary description for PlaySound.
+	/// </summary>
+	internal class Helpers
+	{
+		// Enum to Load Options
+		[FlagsAttribute]
+		public enum PlaySoundFlags
+		{
+			SND_SYNC = 0x0, /* play synchronously (default) */
+			SND_ASYNC = 0x1, /* play asynchronously */
+			SND_NODEFAULT = 0x2, /* don't use default sound */
+			SND_MEMORY = 0x4, /* lpszSoundName points to a memory file */
+			SND_LOOP = 0x8, /* loop the sound until next sndPlaySound */
+			SND_NOSTOP = 0x10, /* don't stop any currently playing sound */
+			SND_NOWAIT = 0x00002000, /* don't wait if the driver is busy */
+			SND_ALIAS = 0x00010000, /* name is a registry alias */
+			SND_ALIAS_ID = 0x00110000, /* alias is a predefined id */
+			SND_FILENAME = 0x00020000, /* name is file name */
+			SND_RESOURCE = 0x00040004 /* name is resource name or atom */
+		} ;
+
+		[DllImport(@"winmm.dll", EntryPoint="PlaySound")]
+		public static extern bool PlaySound(string szSound, IntPtr hMod, PlaySoundFlags flags);
+	
+	}
+}
