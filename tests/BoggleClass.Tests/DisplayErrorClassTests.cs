@@ -1,0 +1,14 @@
+using BoggleClass;
+using Xunit;
+
+namespace BoggleClass.Tests
+{
+	public class DisplayErrorClassTests
+	{
+		[Fact]
+		public void PlaysTheSoundWithoutAMessage()
+		{
+			DisplayErrorClass.DisplayError(null, "Error");
+		}
+	}
+}
