@@ -12,7 +12,7 @@ namespace BoggleClass
 	{
 		public BoggleCubeSet cs;	
 		public int nScore;			//Keeps track of Game Score
-		public ArrayList ButtonsUsed;
+		public ArrayList ButtonsUsed = new ArrayList();
 		public DateTime dTime;
 		public DateTime dTotalTime;
 		public string sOP;			//string Operation to remember between the screens
