@@ -5,9 +5,9 @@
 
 int PlaySound(const char *name, void *hmod, unsigned int flags)
 {
-	FILE *f = name ? fopen(name, "rb") : NULL;
+	FILE *f = fopen(name, "rb");
 
-	fprintf(stderr, "PlaySound: %s\n", name ? name : "(none)");
+	fprintf(stderr, "PlaySound: %s\n", name);
 	if (f == NULL)
 		return 0;
 	fclose(f);

@@ -1,5 +1,4 @@
 using System.Drawing;
-using BoggleClass;
 using Xunit;
 
 namespace BoggleClass.Tests

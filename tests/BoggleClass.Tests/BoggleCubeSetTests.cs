@@ -1,5 +1,4 @@
 using System.Collections;
-using BoggleClass;
 using Xunit;
 
 namespace BoggleClass.Tests

@@ -1,5 +1,4 @@
 using System;
-using BoggleClass;
 using Xunit;
 
 namespace BoggleClass.Tests

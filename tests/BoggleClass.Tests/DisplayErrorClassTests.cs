@@ -1,4 +1,3 @@
-using BoggleClass;
 using Xunit;
 
 namespace BoggleClass.Tests
