@@ -34,11 +34,8 @@ namespace BoggleClass
 
 		public string GetCubeLetter()
 		{
-			int i;
-
 			//Get a random cube.
-			i = BoggleCubes.Count;
-			int c = RandCube.Next(i);
+			int c = RandCube.Next(BoggleCubes.Count);
 
 			//Retrieve one of its random letters.
 			Cube cb = (Cube)BoggleCubes[c];

@@ -7,7 +7,7 @@ namespace BoggleClass
 		//Keep the Count
 		static int n = 1;
 		
-		public System.Collections.ArrayList Letters = new System.Collections.ArrayList(6);
+		public ArrayList Letters = new ArrayList(6);
 		public string Name;
 
 		public Cube(params string[] Character)
@@ -21,7 +21,7 @@ namespace BoggleClass
 			
 			for (int i=0; i<6; i++)
 			{ 
-				Letters.Add(Character[i].ToString());
+				Letters.Add(Character[i]);
 			}
 		}
 	}
