@@ -5,7 +5,7 @@ namespace BoggleClass
 	public class Cube
 	{
 		//Keep the Count
-		static int n = 1;
+		static int nCubeNumber = 1;
 		
 		public ArrayList Letters = new ArrayList(6);
 		public string Name;
@@ -13,11 +13,11 @@ namespace BoggleClass
 		public Cube(params string[] Character)
 		{
 			//Set the Class Level Variable
-			if (n>16)
-				n=1;
+			if (nCubeNumber>16)
+				nCubeNumber=1;
 
-			this.Name = "Cube " + n.ToString();
-			n++;
+			this.Name = "Cube " + nCubeNumber.ToString();
+			nCubeNumber++;
 			
 			for (int i=0; i<6; i++)
 			{ 
